@@ -37,16 +37,15 @@ public partial class frmChanges
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         set
         {
-            EventHandler closeEventHandler = Button1_Click;
             if (_Button1 != null)
             {
-                _Button1.Click -= closeEventHandler;
+                _Button1.Click -= Button1_Click;
             }
 
             _Button1 = value;
             if (_Button1 != null)
             {
-                _Button1.Click += closeEventHandler;
+                _Button1.Click += Button1_Click;
             }
         }
     }
